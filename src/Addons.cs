@@ -3,7 +3,7 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Addon_Creator_Vehicles.Properties;
+using Addon_Creator_Vehicles_1._4.Properties;
 using System.IO;
 
 namespace Addon_Creator_Vehicles.UI
