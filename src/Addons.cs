@@ -22,6 +22,7 @@ namespace Addon_Creator_Vehicles.UI
         /// </summary>
         public static void Create(string Type, string Type2, string dlcName, string savePath)
         {
+            RpfFile dlcPack = null;
             try
             {
                 // Directory.CreateDirectory also creates missing parent folders and does nothing
@@ -32,7 +33,7 @@ namespace Addon_Creator_Vehicles.UI
                 // The outer archive is written as dlc.rpf directly inside savePath with the OPEN
                 // setting. Every folder and file created below is an entry inside this archive,
                 // not a folder or file on disk.
-                RpfFile dlcPack = RpfFile.CreateNew(savePath, "dlc.rpf", RpfEncryption.OPEN);
+                dlcPack = RpfFile.CreateNew(savePath, "dlc.rpf", RpfEncryption.OPEN);
 
                 //Creating meta file or dlc pack
                 RpfFile.CreateFile(dlcPack.Root, "content.xml", CreateContent(Type, dlcName));
@@ -836,12 +837,14 @@ namespace Addon_Creator_Vehicles.UI
                 // folder, not the full path of dlc.rpf inside it.
                 MessageBox.Show("Successfully created dlc pack at: " + savePath);
             }
-            catch
+            catch (Exception ex)
             {
-                // Any exception thrown anywhere in the try ends here with this one message. That
-                // covers folder creation, archive writing and every generator. The exception
-                // object is dropped, so the text cannot tell a name clash from any other failure.
-                MessageBox.Show("Error dlc pack already exist at: " + savePath);
+                // Any exception thrown anywhere in the try ends here. That covers folder creation,
+                // archive writing and every generator. A dlc.rpf that this call created is
+                // deleted, so a failed pack does not block the next attempt; an existing one that
+                // caused the failure stays. The exception text tells the user what went wrong.
+                if (dlcPack != null) File.Delete(Path.Combine(savePath, "dlc.rpf"));
+                MessageBox.Show("Error dlc pack not created at: " + savePath + "\n" + ex.Message);
             }
         }
 

@@ -22,9 +22,8 @@ namespace Addon_Creator_Vehicles.UI
             handlingXml.AppendLine("\t\t<fMass value=\"2000.000000\" />");
             handlingXml.AppendLine("\t\t<fInitialDragCoeff value=\"1.000000\" />");
             handlingXml.AppendLine("\t\t<fPercentSubmerged value=\"55.000000\" />");
-            // The y value is the text "- 0.800000", with a space after the minus sign, and x has
-            // seven decimals. Both are written exactly as shown.
-            handlingXml.AppendLine("\t\t<vecCentreOfMassOffset x=\"0.0250000\" y=\"- 0.800000\" z=\"-0.400000\" />");
+            // x has seven decimals and is written exactly as shown.
+            handlingXml.AppendLine("\t\t<vecCentreOfMassOffset x=\"0.0250000\" y=\"-0.800000\" z=\"-0.400000\" />");
             handlingXml.AppendLine("\t\t<vecInertiaMultiplier x=\"1.000000\" y=\"1.000000\" z=\"1.000000\" />");
             handlingXml.AppendLine("\t\t<fDriveBiasFront value=\"0.000000\" />");
             handlingXml.AppendLine("\t\t<nInitialDriveGears value=\"1\" />");

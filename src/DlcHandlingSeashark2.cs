@@ -25,9 +25,7 @@ namespace Addon_Creator_Vehicles.UI
             sb.AppendLine("\t<fMass value=\"400.000000\" />");
             sb.AppendLine("\t<fInitialDragCoeff value=\"0.900000\" />");
             sb.AppendLine("\t<fPercentSubmerged value=\"55.000000\" />");
-            // The z attribute here is written as "- 0.100000", with a space after the minus sign.
-            // It is emitted exactly as shown.
-            sb.AppendLine("\t<vecCentreOfMassOffset x=\"0.000000\" y=\"-0.350000\" z=\"- 0.100000\" />");
+            sb.AppendLine("\t<vecCentreOfMassOffset x=\"0.000000\" y=\"-0.350000\" z=\"-0.100000\" />");
             sb.AppendLine("\t<vecInertiaMultiplier x=\"1.000000\" y=\"1.000000\" z=\"1.000000\" />");
             sb.AppendLine("\t<fDriveBiasFront value=\"0.000000\" />");
             sb.AppendLine("\t<nInitialDriveGears value=\"1\" />");

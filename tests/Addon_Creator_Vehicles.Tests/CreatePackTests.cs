@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -95,6 +96,12 @@ namespace Addon_Creator_Vehicles.Tests
                         Assert.True(files.ContainsKey(path) && files[path].Length > 0, vehicle + ": " + path);
                         new XmlDocument().LoadXml(Text(files, path));
                     }
+                    XmlDocument handling = new XmlDocument();
+                    handling.LoadXml(Text(files, "common/data/handling.meta"));
+                    foreach (XmlAttribute number in handling.SelectNodes("//@value|//@x|//@y|//@z"))
+                    {
+                        Assert.True(double.TryParse(number.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out _), vehicle + ": " + number.OwnerElement.Name + " " + number.Value);
+                    }
                     foreach (Match named in Regex.Matches(Text(files, "content.xml"), "dlc_pack:/([^<]+)"))
                     {
                         Assert.Contains(named.Groups[1].Value.Replace("%PLATFORM%", "x64"), files.Keys);
@@ -119,7 +126,7 @@ namespace Addon_Creator_Vehicles.Tests
                 form.Show();
                 Assert.StartsWith("Successfully", Create(form, "Bus", "VDT_TRUCK", "mybus", folder));
                 byte[] first = File.ReadAllBytes(Path.Combine(folder, "dlc.rpf"));
-                Assert.Equal("Error dlc pack already exist at: " + folder, Create(form, "Rhino", "VDT_TRUCK", "other", folder));
+                Assert.StartsWith("Error dlc pack not created at: " + folder + "\n", Create(form, "Rhino", "VDT_TRUCK", "other", folder));
                 Assert.Equal(first, File.ReadAllBytes(Path.Combine(folder, "dlc.rpf")));
             }
             using (Form1 form = new Form1())
